@@ -1,0 +1,3 @@
+namespace renombra_fitxers
+{
+}
