@@ -37,7 +37,7 @@ namespace renombra_fitxers
         {
             FileInfo info = new FileInfo(fitxerold);
 
-            String fitxernou = info.DirectoryName + "\\" + newname + "_" + i + "." + extensio;
+            String fitxernou = info.DirectoryName + Path.DirectorySeparatorChar + newname + "_" + i + "." + extensio;
             File.Move(fitxerold, fitxernou);
            
         }
@@ -46,7 +46,7 @@ namespace renombra_fitxers
         {
             FileInfo info = new FileInfo(fitxerold);
 
-            String fitxernou = info.DirectoryName + "\\" + newname;
+            String fitxernou = info.DirectoryName + Path.DirectorySeparatorChar + newname;
             File.Move(fitxerold, fitxernou);
         }
         public void rename(String newname, String extensio, String fitxerold, int i, bool afterthetext)
@@ -55,9 +55,9 @@ namespace renombra_fitxers
 
             String fitxernou;
             if (afterthetext)
-                fitxernou = info.DirectoryName + "\\" + newname + "_" + i + "." + extensio;
+                fitxernou = info.DirectoryName + Path.DirectorySeparatorChar + newname + "_" + i + "." + extensio;
             else
-                fitxernou = info.DirectoryName + "\\" + i + "_" + newname + "." + extensio;
+                fitxernou = info.DirectoryName + Path.DirectorySeparatorChar + i + "_" + newname + "." + extensio;
             File.Move(fitxerold, fitxernou);
 
         }

@@ -42,7 +42,7 @@ namespace renombra_fitxers
                         File.Delete(fsi.FullName);
                     else
                     {
-                        string cpath = rootpath + "\\" + fsi.Name;
+                        string cpath = rootpath + Path.DirectorySeparatorChar + fsi.Name;
                         if (fsi.FullName != cpath)
                             File.Move(fsi.FullName, cpath);
                     }
@@ -62,7 +62,7 @@ namespace renombra_fitxers
             {
                 if (fsi is DirectoryInfo)
                 {
-                    string newpath = path + "\\" + fsi.Name;
+                    string newpath = path + Path.DirectorySeparatorChar + fsi.Name;
                     walk(newpath, fitxs);
                 }
                 else
@@ -89,7 +89,7 @@ namespace renombra_fitxers
                 {
                     if (!check)
                     {
-                        string newpath = path + "\\" + fsi.Name;
+                        string newpath = path + Path.DirectorySeparatorChar + fsi.Name;
                         walk(newpath, fitxs);
                     }
                 }

@@ -7,7 +7,7 @@ namespace renombra_fitxers
         public fLicense()
         {
             InitializeComponent();
-            richtxtlicense.LoadFile(".\\gpl.rtf");
+            richtxtlicense.LoadFile("gpl.rtf");
         }
     }
 }
