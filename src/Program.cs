@@ -8,7 +8,6 @@ namespace renombra_fitxers
         [STAThread]
         static void Main()
         {
-            Application.EnableVisualStyles();
             Application.Run(new Form1());
         }
     }

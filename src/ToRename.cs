@@ -58,7 +58,10 @@ namespace renombra_fitxers
                 fitxernou = info.DirectoryName + Path.DirectorySeparatorChar + newname + "_" + i + "." + extensio;
             else
                 fitxernou = info.DirectoryName + Path.DirectorySeparatorChar + i + "_" + newname + "." + extensio;
-            File.Move(fitxerold, fitxernou);
+            if (File.Exists(fitxernou) && fitxernou != info.FullName)
+                rename(newname, extensio, fitxerold, i + 1, afterthetext);
+            else
+                File.Move(fitxerold, fitxernou);
 
         }
     }

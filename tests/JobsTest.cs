@@ -6,7 +6,6 @@ using Xunit;
 
 namespace renombra_fitxers
 {
-    // Each job as Form1 runs it, on a small tree of files in a temporary folder.
     public class JobsTest : IDisposable
     {
         string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
@@ -60,6 +59,10 @@ namespace renombra_fitxers
             form.btnrename_Click(null, null);
             Assert.Equal(new[] { first, second, "c.txt", "sub" }.OrderBy(n => n, StringComparer.Ordinal), names(dir));
             Assert.Equal(new[] { first, second }.Select(f => Path.Combine(dir, f)), listed());
+            File.WriteAllText(Path.Combine(dir, "0.jpg"), "");
+            form.btnsearch_Click(null, null);
+            form.btnrename_Click(null, null);
+            Assert.Equal(4, Directory.GetFiles(dir).Length);
         }
 
         [Fact]
@@ -75,8 +78,9 @@ namespace renombra_fitxers
         [Fact]
         public void GathersTheTreeIntoTheFolder()
         {
+            File.WriteAllText(Path.Combine(dir, "sub", "a.jpg"), "");
             form.btngather_Click(null, null);
-            Assert.Equal(new[] { "a.jpg", "b.JPG", "c.txt", "d.jpg" }, names(dir));
+            Assert.Equal(new[] { "1_a.jpg", "a.jpg", "b.JPG", "c.txt", "d.jpg" }, names(dir));
             Assert.Contains(Path.Combine(dir, "d.jpg"), listed());
         }
 

@@ -43,6 +43,8 @@ namespace renombra_fitxers
                     else
                     {
                         string cpath = rootpath + Path.DirectorySeparatorChar + fsi.Name;
+                        for (int i = 1; path != rootpath && File.Exists(cpath); i++)
+                            cpath = rootpath + Path.DirectorySeparatorChar + i + "_" + fsi.Name;
                         if (fsi.FullName != cpath)
                             File.Move(fsi.FullName, cpath);
                     }
