@@ -81,7 +81,7 @@ namespace renombra_fitxers
                 }
             }
         }
-        public void walk(string path, ArrayList fitxs,bool check )
+        public void walk(string path, ArrayList fitxs,bool onlythisfolder )
         {
             DirectoryInfo di = new DirectoryInfo(path);
             FileSystemInfo[] fsis = di.GetFileSystemInfos();
@@ -89,7 +89,7 @@ namespace renombra_fitxers
             {
                 if (fsi is DirectoryInfo)
                 {
-                    if (!check)
+                    if (!onlythisfolder)
                     {
                         string newpath = path + Path.DirectorySeparatorChar + fsi.Name;
                         walk(newpath, fitxs);
